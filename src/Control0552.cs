@@ -15,7 +15,7 @@ namespace SlimPOSTest
         private Label label6;
         private TextBox textBatchNO;
         private Label label7;
-        private TextBox textCertificateNO;
+        private TextBox textVoucherNO;
         private Label label8;
         private TextBox textAuthCode;
         private Label label9;
@@ -33,7 +33,7 @@ namespace SlimPOSTest
             // number, batch, voucher, authorisation, reference. Empty boxes are sent as empty
             // strings, not skipped.
             this.Service(new string[] { textTradeId.Text,textTradeStatus.Text,textCardNumber.Text,
-                  textBatchNO.Text,textCertificateNO.Text,textAuthCode.Text,textReferenceNO.Text});
+                  textBatchNO.Text,textVoucherNO.Text,textAuthCode.Text,textReferenceNO.Text});
         }
 
         protected override void Dispose(bool disposing)
@@ -57,7 +57,7 @@ namespace SlimPOSTest
             this.label6 = new Label();
             this.textBatchNO = new TextBox();
             this.label7 = new Label();
-            this.textCertificateNO = new TextBox();
+            this.textVoucherNO = new TextBox();
             this.label8 = new Label();
             this.textAuthCode = new TextBox();
             this.label9 = new Label();
@@ -148,13 +148,13 @@ namespace SlimPOSTest
             this.label7.TabIndex = 8;
             this.label7.Text = "";
             // 
-            // textCertificateNO
+            // textVoucherNO
             // 
-            this.textCertificateNO.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.textCertificateNO.Location = new Point(111, 202);
-            this.textCertificateNO.Name = "";
-            this.textCertificateNO.Size = new Size(237, 21);
-            this.textCertificateNO.TabIndex = 7;
+            this.textVoucherNO.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.textVoucherNO.Location = new Point(111, 202);
+            this.textVoucherNO.Name = "";
+            this.textVoucherNO.Size = new Size(237, 21);
+            this.textVoucherNO.TabIndex = 7;
             // 
             // label8
             // 
@@ -211,7 +211,7 @@ namespace SlimPOSTest
             this.Controls.Add(this.label4);
             this.Controls.Add(this.textReferenceNO);
             this.Controls.Add(this.textAuthCode);
-            this.Controls.Add(this.textCertificateNO);
+            this.Controls.Add(this.textVoucherNO);
             this.Controls.Add(this.textBatchNO);
             this.Controls.Add(this.textCardNumber);
             this.Controls.Add(this.textTradeStatus);
@@ -227,7 +227,7 @@ namespace SlimPOSTest
             this.Controls.SetChildIndex(this.textTradeStatus, 0);
             this.Controls.SetChildIndex(this.textCardNumber, 0);
             this.Controls.SetChildIndex(this.textBatchNO, 0);
-            this.Controls.SetChildIndex(this.textCertificateNO, 0);
+            this.Controls.SetChildIndex(this.textVoucherNO, 0);
             this.Controls.SetChildIndex(this.textAuthCode, 0);
             this.Controls.SetChildIndex(this.textReferenceNO, 0);
             this.Controls.SetChildIndex(this.label4, 0);

@@ -15,7 +15,7 @@ namespace SlimPOSTest.Tests
         public void Command0552SendsTradeResultAndLogsReply()
         {
             string request = Send("control0552", "0552|ok", "textTradeId", "T1", "textTradeStatus", "00",
-                "textCardNumber", "6222", "textBatchNO", "", "textCertificateNO", "V9", "textAuthCode", "A1", "textReferenceNO", "R7");
+                "textCardNumber", "6222", "textBatchNO", "", "textVoucherNO", "V9", "textAuthCode", "A1", "textReferenceNO", "R7");
             Assert.Equal("0552|SN1|2.0|T1|00|6222||V9|A1|R7", request);
         }
 
